@@ -3,7 +3,6 @@ using Zalvotia.Ics.Theme.Settings;
 using Volo.Abp.Localization;
 using Volo.Abp.Modularity;
 using Volo.Abp.SettingManagement;
-using Volo.Abp.VirtualFileSystem;
 
 namespace Zalvotia.Ics.Theme
 {

@@ -1,0 +1,7 @@
+namespace Zalvotia.Ics.Theme.Localization
+{
+    public class IcsThemeResource
+    {
+
+    }
+}
